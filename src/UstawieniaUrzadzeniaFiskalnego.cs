@@ -64,7 +64,7 @@ namespace SterownikFiskalizacjiDorriNia
         [DefaultValue(null)]
         [XmlAttribute("domyslna")]
         [DisplayName("Domyślna")]
-        [TypeConverter(typeof(BoolConverter))]
+        [TypeConverter(typeof(BooleanConverter))]
         public bool CzyDomyslna
         {
             get { return czyDomyslna; }
