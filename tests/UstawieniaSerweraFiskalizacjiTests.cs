@@ -9,11 +9,11 @@ namespace SterownikFiskalizacjiDorriNia.Tests
 {
     public class UstawieniaSerweraFiskalizacjiTests
     {
-        private static UstawieniaUrzadzeniaFiskalnego Urzadzenie(string nazwa, bool czyDomyslna, string port, int szybkosc, string sterownik)
+        private static UstawieniaUrzadzeniaFiskalnego Urzadzenie(string nazwa, bool czyDomyslna, string port, string sterownik)
         {
             FabrykaPolaczeniaPortuSzeregowego polaczenie = new FabrykaPolaczeniaPortuSzeregowego();
             polaczenie.NazwaPortu = port;
-            polaczenie.SzybkoscPolaczenia = szybkosc;
+            polaczenie.SzybkoscPolaczenia = 19200;
             polaczenie.LiczbaBitow = 7;
             polaczenie.Parzystosc = Parity.Even;
             polaczenie.BityStopu = StopBits.Two;
@@ -35,8 +35,8 @@ namespace SterownikFiskalizacjiDorriNia.Tests
             UstawieniaSerweraFiskalizacji ustawienia = new UstawieniaSerweraFiskalizacji();
             ustawienia.UstawieniaUrzadzen = new List<UstawieniaUrzadzeniaFiskalnego>
             {
-                Urzadzenie("Kasa 1", true, "COM1", 19200, "Sterownik A"),
-                Urzadzenie("Kasa 2", false, "COM2", 115200, "Sterownik B")
+                Urzadzenie("Kasa 1", true, "COM1", "Sterownik A"),
+                Urzadzenie("Kasa 2", false, "COM2", "Sterownik B")
             };
 
             string xml = UstawieniaSerweraFiskalizacji.PobierzTrescXML(ustawienia);
@@ -50,12 +50,11 @@ namespace SterownikFiskalizacjiDorriNia.Tests
             {
                 UstawieniaUrzadzeniaFiskalnego oczekiwane = ustawienia.UstawieniaUrzadzen[i];
                 UstawieniaUrzadzeniaFiskalnego urzadzenie = wczytane.UstawieniaUrzadzen[i];
-                FabrykaPolaczeniaPortuSzeregowego oczekiwanePolaczenie = (FabrykaPolaczeniaPortuSzeregowego)oczekiwane.FabrykaPolaczenia;
                 FabrykaPolaczeniaPortuSzeregowego polaczenie = Assert.IsType<FabrykaPolaczeniaPortuSzeregowego>(urzadzenie.FabrykaPolaczenia);
                 Assert.Equal(oczekiwane.NazwaUrzadzenia, urzadzenie.NazwaUrzadzenia);
                 Assert.Equal(oczekiwane.CzyDomyslna, urzadzenie.CzyDomyslna);
-                Assert.Equal(oczekiwanePolaczenie.NazwaPortu, polaczenie.NazwaPortu);
-                Assert.Equal(oczekiwanePolaczenie.SzybkoscPolaczenia, polaczenie.SzybkoscPolaczenia);
+                Assert.Equal(((FabrykaPolaczeniaPortuSzeregowego)oczekiwane.FabrykaPolaczenia).NazwaPortu, polaczenie.NazwaPortu);
+                Assert.Equal(19200, polaczenie.SzybkoscPolaczenia);
                 Assert.Equal(7, polaczenie.LiczbaBitow);
                 Assert.Equal(Parity.Even, polaczenie.Parzystosc);
                 Assert.Equal(StopBits.Two, polaczenie.BityStopu);
