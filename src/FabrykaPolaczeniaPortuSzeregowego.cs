@@ -19,7 +19,7 @@ namespace SterownikFiskalizacjiDorriNia
         private int szybkoscPolaczenia = 9600;
         private int liczbaBitow = 8;
         private Parity parzystosc = Parity.None;
-        private StopBits bityStopu = StopBits.None;
+        private StopBits bityStopu = StopBits.One;
         /// <summary>
         /// Both timeouts are labelled in seconds in the grid and both default to 10.
         /// </summary>

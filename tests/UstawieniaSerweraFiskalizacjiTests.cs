@@ -66,6 +66,17 @@ namespace SterownikFiskalizacjiDorriNia.Tests
         }
 
         [Fact]
+        public void DomyslnePolaczenieDajeSieUstawicWPorcie()
+        {
+            FabrykaPolaczeniaPortuSzeregowego polaczenie = new FabrykaPolaczeniaPortuSzeregowego();
+            SerialPort port = new SerialPort();
+
+            port.StopBits = polaczenie.BityStopu;
+
+            Assert.Equal(StopBits.One, port.StopBits);
+        }
+
+        [Fact]
         public void BrakUstawienDajePustyTekst()
         {
             Assert.Equal("", UstawieniaSerweraFiskalizacji.PobierzTrescXML(null));
