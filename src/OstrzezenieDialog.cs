@@ -45,6 +45,8 @@ namespace SterownikFiskalizacjiDorriNia
             dialog.UstawTytul(tytul);
             dialog.UstawWiadomosc(wiadomosc);
             dialog.ShowDialog(wlasciciel);
+            dialog.Dispose();
+            bitmapa.Dispose();
         }
 
         public void UstawIkone(Image ikona)
